@@ -10,6 +10,8 @@ namespace MyAddIn {
 
     [AddIn("MyAddIn")]
     public partial class SimpleAgentViewControlAddIn : CustomAddIn {
+        private SimpleAgentViewControl _agentViewControl;
+
         /// <summary>
         /// Lets assemblies be shared across application domains instead of loaded per domain.
         /// </summary>
@@ -19,6 +21,13 @@ namespace MyAddIn {
             SimpleAgentViewControlAddIn addIn = new SimpleAgentViewControlAddIn();
 
             addIn.Run();
+        }
+
+        /// <summary>
+        /// Shows the add-in's control in a window of its own until that window is closed.
+        /// </summary>
+        private void Run() {
+            new Application().Run(new Window { Content = GetUI() });
         }
 
         /// <summary>
